@@ -46,11 +46,6 @@ namespace Graphics
         private readonly GWindow m_Window = new GWindow();
         private readonly Dictionary<string, ScriptGraphicObject> m_Objects = new Dictionary<string, ScriptGraphicObject>();
 
-        public GWindow Window
-        {
-            get { return m_Window; }
-        }
-
         public IDictionary<string, ScriptGraphicObject> Objects
         {
             get { return m_Objects; }

@@ -120,16 +120,13 @@ namespace Kernel.Tag
 
         public static ITagProperty GetTagProperty(string name, bool script)
         {
-            lock (m_Tags)
+            ITagProperty tag;
+            if (!m_Tags.TryGetValue(name, out tag))
             {
-                ITagProperty tag;
-                if (!m_Tags.TryGetValue(name, out tag))
-                {
-                    tag = new TagProperty(name);
-                    m_Tags.Add(name, tag);
-                }
-                return tag;
+                tag = new TagProperty(name);
+                m_Tags.Add(name, tag);
             }
+            return tag;
         }
 
         private class TagProperty : ITagProperty

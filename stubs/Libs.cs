@@ -34,13 +34,10 @@ namespace PHIFunctionLibrary.Libs
 
         public static int AddDynamicTag(string name, bool firstOption, bool secondOption)
         {
-            lock (m_Counts)
-            {
-                int count;
-                m_Counts.TryGetValue(name, out count);
-                m_Counts[name] = count + 1;
-                return count + 1;
-            }
+            int count;
+            m_Counts.TryGetValue(name, out count);
+            m_Counts[name] = count + 1;
+            return count + 1;
         }
 
         /// <summary>
@@ -48,21 +45,15 @@ namespace PHIFunctionLibrary.Libs
         /// </summary>
         public static void RemoveDynamicTag(string name, int n)
         {
-            lock (m_Counts)
-            {
-                int count;
-                m_Counts.TryGetValue(name, out count);
-                if (n >= 1 && n <= count)
-                    m_Counts[name] = count - 1;
-            }
+            int count;
+            m_Counts.TryGetValue(name, out count);
+            if (n >= 1 && n <= count)
+                m_Counts[name] = count - 1;
         }
 
         public static void ClearDynamicTag(string name)
         {
-            lock (m_Counts)
-            {
-                m_Counts.Remove(name);
-            }
+            m_Counts.Remove(name);
         }
     }
 }

@@ -61,7 +61,7 @@ namespace SmartView.Tests
         [Fact]
         public void DocumentBindsWindowAndObjects_DisposeDisposesThemAndDropsWindow()
         {
-            Assert.Same(m_Document.Window, ScreenWindow());
+            Assert.Same(m_Document.getWindow(), ScreenWindow());
             Assert.Equal(36, m_Document.Objects.Count);
             Assert.DoesNotContain(m_Document.Objects.Values, o => o.IsDisposed);
 

@@ -204,7 +204,7 @@ namespace SmartView.CustomLogic
 
         #endregion
 
-        #region Grahical Objects Properties
+        #region Graphical Objects Properties
 
         private IGroupbox GroupBox3
         { 

@@ -1228,7 +1228,7 @@ namespace SmartView.CustomLogic
         public void Button3_MouseUp(ILogicalUnit sender)
         {
 			SVTags.RemoveDynamicTag("VT_DIN_DT", (int)ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true).ValueScript);
-ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true).ValueScript = (ScriptVar)ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true).ValueScript - (ScriptVar)1;
+ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true).ValueScript = ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true).ValueScript - (ScriptVar)1;
 
         }
 

@@ -1189,7 +1189,7 @@ namespace SmartView.CustomLogic
             {
                 ret[0] = ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             			return ret;
@@ -1240,7 +1240,7 @@ ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true).ValueScript = Vie
             {
                 ret[0] = ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             			return ret;
@@ -1275,7 +1275,7 @@ ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true).ValueScript = Vie
             {
                 ret[0] = ViewerTagManager.GetTagProperty("VT_BOOL[" + 4 + "];0", true);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             			return ret;
@@ -1303,7 +1303,7 @@ ViewerTagManager.GetTagProperty("VT_INT4[" + 19 + "];0", true).ValueScript = Vie
             {
                 ret[0] = ViewerTagManager.GetTagProperty("VT_BOOL[" + 5 + "];0", true);
             }
-            catch (Exception ex)
+            catch (Exception)
             {
             }
             			return ret;
